@@ -13,13 +13,15 @@ namespace RenbeRix
         public static void Main(string[] args)
         {
             var timeout = new TimeoutLoadingCallback(double.Parse(args[0]));
+            var word = new HandleLogWarning();
+            var pdf = new HandleLogWarning1();
             try
             {
                 for (int i = 1; i < args.Length; i++)
                 {
                     timeout.Notify(new Aspose.Words.Loading.DocumentLoadingArgs());
-                    new HandleLogWarning().Warning(new Aspose.Words.WarningInfo(args[i]));
-                    Console.WriteLine(new HandleLogWarning1().Warning(new Aspose.Pdf.WarningInfo(args[i])));
+                    word.Warning(new Aspose.Words.WarningInfo(args[i]));
+                    Console.WriteLine(pdf.Warning(new Aspose.Pdf.WarningInfo(args[i])));
                 }
                 Console.WriteLine("Loaded.");
             }
