@@ -30,12 +30,12 @@ namespace RenbeRix
         /// <summary>
         /// stopwatch
         /// </summary>
-        private readonly Stopwatch __stopwatch;
+        private readonly Stopwatch _stopwatch;
 
         /// <summary>
         /// maxDuration
         /// </summary>
-        private readonly double __maxDuration;
+        private readonly double _maxDuration;
 
         #endregion
 
@@ -46,11 +46,11 @@ namespace RenbeRix
         /// <param name="maxDurationSeconds">Duration</param>
         public TimeoutLoadingCallback(double maxDurationSeconds)
         {
-            __maxDuration = maxDurationSeconds;
+            _maxDuration = maxDurationSeconds;
             // The clock starts here, not at the first Notify, so the limit covers time from
             // construction; create one instance per load, since a stopped or old instance never
             // resets.
-            __stopwatch = Stopwatch.StartNew();
+            _stopwatch = Stopwatch.StartNew();
         }
 
         #endregion
@@ -64,9 +64,9 @@ namespace RenbeRix
         {
             // Checked only when the library calls Notify, so a load can run past the limit between
             // notifications.
-            if (__stopwatch.Elapsed.TotalSeconds > __maxDuration)
+            if (_stopwatch.Elapsed.TotalSeconds > _maxDuration)
             {
-                __stopwatch.Stop();
+                _stopwatch.Stop();
                 // Throwing aborts the load; callers must catch OperationCanceledException to tell
                 // a timeout from other load failures.
                 throw new OperationCanceledException("Loading Timed Out.");
