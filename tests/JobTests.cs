@@ -21,12 +21,12 @@ namespace RenbeRix
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                foreach (Form box in Application.OpenForms)
+                if (Application.OpenForms.Count > 0)
                 {
                     timer.Stop();
+                    var box = Application.OpenForms[0];
                     text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
                     box.Close();
-                    return;
                 }
             };
             timer.Start();
